@@ -10,7 +10,7 @@ namespace UnityEngine
     public class Rigidbody2D { public Vector2 velocity; }
     public class SpriteRenderer { public Color color; }
     public class BoxCollider2D { }
-    public class Collider2D { }
+    public class Collider2D { public bool isTrigger; }
     public class Collision2D { }
 
     public class MonoBehaviour

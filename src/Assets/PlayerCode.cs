@@ -34,6 +34,11 @@ public class PlayerCode : MonoBehaviour
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        grounded = true;
+        grounded |= !collision.isTrigger;
+    }
+
+    private void OnTriggerExit2D(Collider2D collision)
+    {
+        grounded &= collision.isTrigger;
     }
 }

@@ -24,7 +24,7 @@ public class colorChange : MonoBehaviour
         if (!hit)
         {
             hit = true;
-            render.color = new Color(181f / 255, 0, 0); ;
+            render.color = new Color(181f / 255, 0, 0);
         }
     }
 }
